@@ -2,6 +2,79 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 namespace ElnoNix.Iam {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.elnonix.iam']/interface[@name='DisplayContent']"
+	[Register ("com/elnonix/iam/DisplayContent", "", "ElnoNix.Iam.IDisplayContentInvoker")]
+	public partial interface IDisplayContent : global::ElnoNix.Json.IJsonSerializable {
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.iam']/interface[@name='DisplayContent']/field[@name='ALLOW_FULLSCREEN_DISPLAY_KEY']"
+		[Register ("ALLOW_FULLSCREEN_DISPLAY_KEY")]
+		public const string AllowFullscreenDisplayKey = (string) "allow_fullscreen_display";
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.iam']/interface[@name='DisplayContent']/field[@name='BACKGROUND_COLOR_KEY']"
+		[Register ("BACKGROUND_COLOR_KEY")]
+		public const string BackgroundColorKey = (string) "background_color";
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.iam']/interface[@name='DisplayContent']/field[@name='BODY_KEY']"
+		[Register ("BODY_KEY")]
+		public const string BodyKey = (string) "body";
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.iam']/interface[@name='DisplayContent']/field[@name='BORDER_RADIUS_KEY']"
+		[Register ("BORDER_RADIUS_KEY")]
+		public const string BorderRadiusKey = (string) "border_radius";
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.iam']/interface[@name='DisplayContent']/field[@name='BUTTONS_KEY']"
+		[Register ("BUTTONS_KEY")]
+		public const string ButtonsKey = (string) "buttons";
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.iam']/interface[@name='DisplayContent']/field[@name='BUTTON_LAYOUT_JOINED']"
+		[Register ("BUTTON_LAYOUT_JOINED")]
+		public const string ButtonLayoutJoined = (string) "joined";
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.iam']/interface[@name='DisplayContent']/field[@name='BUTTON_LAYOUT_KEY']"
+		[Register ("BUTTON_LAYOUT_KEY")]
+		public const string ButtonLayoutKey = (string) "button_layout";
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.iam']/interface[@name='DisplayContent']/field[@name='BUTTON_LAYOUT_SEPARATE']"
+		[Register ("BUTTON_LAYOUT_SEPARATE")]
+		public const string ButtonLayoutSeparate = (string) "separate";
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.iam']/interface[@name='DisplayContent']/field[@name='BUTTON_LAYOUT_STACKED']"
+		[Register ("BUTTON_LAYOUT_STACKED")]
+		public const string ButtonLayoutStacked = (string) "stacked";
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.iam']/interface[@name='DisplayContent']/field[@name='DISMISS_BUTTON_COLOR_KEY']"
+		[Register ("DISMISS_BUTTON_COLOR_KEY")]
+		public const string DismissButtonColorKey = (string) "dismiss_button_color";
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.iam']/interface[@name='DisplayContent']/field[@name='DURATION_KEY']"
+		[Register ("DURATION_KEY")]
+		public const string DurationKey = (string) "duration";
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.iam']/interface[@name='DisplayContent']/field[@name='FOOTER_KEY']"
+		[Register ("FOOTER_KEY")]
+		public const string FooterKey = (string) "footer";
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.iam']/interface[@name='DisplayContent']/field[@name='HEADING_KEY']"
+		[Register ("HEADING_KEY")]
+		public const string HeadingKey = (string) "heading";
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.iam']/interface[@name='DisplayContent']/field[@name='MEDIA_KEY']"
+		[Register ("MEDIA_KEY")]
+		public const string MediaKey = (string) "media";
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.iam']/interface[@name='DisplayContent']/field[@name='PLACEMENT_KEY']"
+		[Register ("PLACEMENT_KEY")]
+		public const string PlacementKey = (string) "placement";
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.iam']/interface[@name='DisplayContent']/field[@name='TEMPLATE_KEY']"
+		[Register ("TEMPLATE_KEY")]
+		public const string TemplateKey = (string) "template";
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.elnonix.iam']/interface[@name='DisplayContent']/field[@name='URL_KEY']"
+		[Register ("URL_KEY")]
+		public const string UrlKey = (string) "url";
+	}
 	/// <summary>
 	/// This type only holds the key constants under their older names; it has no members that can
 	/// be called.

@@ -1,9 +1,6 @@
 using System;
 using System.Text;
 using Android.Runtime;
-using Android.Views;
-using Android.Graphics;
-using Android.Util;
 using Android.OS;
 using Android.Content;
 using Java.Interop;

@@ -1,0 +1,7 @@
+// Java side of java.lang.Runnable.
+namespace java.lang {
+
+	public interface Runnable {
+		void run ();
+	}
+}
