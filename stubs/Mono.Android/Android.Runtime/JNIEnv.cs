@@ -97,7 +97,7 @@ namespace Android.Runtime {
 		static unsafe object? Call (IntPtr jobject, IntPtr jmethod, JValue* parms)
 		{
 			var method = (MethodBase) JavaVm.Target (jmethod)!;
-			return JavaVm.Invoke (method, JavaVm.Target (jobject), JavaVm.Arguments (method.GetParameters (), (long*) parms));
+			return JavaVm.Invoke (method, JavaVm.ToJava (jobject, method.DeclaringType!), JavaVm.Arguments (method.GetParameters (), (long*) parms));
 		}
 	}
 }
