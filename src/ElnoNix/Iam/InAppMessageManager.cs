@@ -702,6 +702,42 @@ namespace ElnoNix.Iam {
 			return new IInAppMessageListenerImplementor (this);
 		}
 
+		WeakReference? weak_implementor_AddListener;
+
+		public event EventHandler<MessageDisplayedEventArgs> MessageDisplayed {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::ElnoNix.Iam.IInAppMessageListener, global::ElnoNix.Iam.IInAppMessageListenerImplementor>(
+						ref weak_implementor_AddListener,
+						__CreateIInAppMessageListenerImplementor,
+						AddListener,
+						__h => __h.OnMessageDisplayedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::ElnoNix.Iam.IInAppMessageListener, global::ElnoNix.Iam.IInAppMessageListenerImplementor>(
+						ref weak_implementor_AddListener,
+						global::ElnoNix.Iam.IInAppMessageListenerImplementor.__IsEmpty,
+						RemoveListener,
+						__h => __h.OnMessageDisplayedHandler -= value);
+			}
+		}
+
+		public event EventHandler<MessageFinishedEventArgs> MessageFinished {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::ElnoNix.Iam.IInAppMessageListener, global::ElnoNix.Iam.IInAppMessageListenerImplementor>(
+						ref weak_implementor_AddListener,
+						__CreateIInAppMessageListenerImplementor,
+						AddListener,
+						__h => __h.OnMessageFinishedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::ElnoNix.Iam.IInAppMessageListener, global::ElnoNix.Iam.IInAppMessageListenerImplementor>(
+						ref weak_implementor_AddListener,
+						global::ElnoNix.Iam.IInAppMessageListenerImplementor.__IsEmpty,
+						RemoveListener,
+						__h => __h.OnMessageFinishedHandler -= value);
+			}
+		}
+
 		[global::System.Obsolete ("While this type is 'public', Google considers it internal API and reserves the right to modify or delete it in the future. Use at your own risk.", DiagnosticId = "XAOBS001")]
 		[global::Android.Runtime.Register ("com/elnonix/iam/InAppMessageManager$Delegate", "", "ElnoNix.Iam.InAppMessageManager/IDelegateInvoker")]
 		public interface IDelegate : IJavaObject, IDisposable, IJavaPeerable

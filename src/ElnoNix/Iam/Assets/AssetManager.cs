@@ -6,7 +6,7 @@ namespace ElnoNix.Iam.Assets {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.elnonix.iam.assets']/class[@name='AssetManager']"
 	[global::Android.Runtime.Register ("com/elnonix/iam/assets/AssetManager", DoNotGenerateAcw=true)]
-	public partial class AssetManager : global::Java.Lang.Object {
+	public sealed partial class AssetManager : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/elnonix/iam/assets/AssetManager", typeof (AssetManager));
 
 		internal static IntPtr class_ref {
@@ -31,8 +31,36 @@ namespace ElnoNix.Iam.Assets {
 			get { return _members.ManagedPeerType; }
 		}
 
-		protected AssetManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		internal AssetManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.iam.assets']/class[@name='AssetManager']/method[@name='setCachePolicyDelegate' and count(parameter)=1 and parameter[1][@type='com.elnonix.iam.assets.CachePolicyDelegate']]"
+		[Register ("setCachePolicyDelegate", "(Lcom/elnonix/iam/assets/CachePolicyDelegate;)V", "")]
+		public unsafe void SetCachePolicyDelegate (global::ElnoNix.Iam.Assets.ICachePolicyDelegate? cachePolicyDelegate)
+		{
+			const string __id = "setCachePolicyDelegate.(Lcom/elnonix/iam/assets/CachePolicyDelegate;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((cachePolicyDelegate == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cachePolicyDelegate).Handle);
+				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (cachePolicyDelegate);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.iam.assets']/class[@name='AssetManager']/method[@name='setPrepareAssetsDelegate' and count(parameter)=1 and parameter[1][@type='com.elnonix.iam.assets.PrepareAssetsDelegate']]"
+		[Register ("setPrepareAssetsDelegate", "(Lcom/elnonix/iam/assets/PrepareAssetsDelegate;)V", "")]
+		public unsafe void SetPrepareAssetsDelegate (global::ElnoNix.Iam.Assets.IPrepareAssetsDelegate? prepareAssetsDelegate)
+		{
+			const string __id = "setPrepareAssetsDelegate.(Lcom/elnonix/iam/assets/PrepareAssetsDelegate;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((prepareAssetsDelegate == null) ? IntPtr.Zero : ((global::Java.Lang.Object) prepareAssetsDelegate).Handle);
+				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (prepareAssetsDelegate);
+			}
 		}
 	}
 }
