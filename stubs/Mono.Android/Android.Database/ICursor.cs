@@ -39,31 +39,62 @@ namespace Android.Database {
 			base.Dispose (disposing);
 		}
 
-		public unsafe int Count => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (class_ref, "getCount", "()I"), null);
+		IntPtr id_getCount;
+		public unsafe int Count {
+			get {
+				if (id_getCount == IntPtr.Zero)
+					id_getCount = JNIEnv.GetMethodID (class_ref, "getCount", "()I");
+				return JNIEnv.CallIntMethod (Handle, id_getCount, null);
+			}
+		}
 
-		public unsafe bool MoveToFirst () => JNIEnv.CallBooleanMethod (Handle, JNIEnv.GetMethodID (class_ref, "moveToFirst", "()Z"), null);
+		IntPtr id_moveToFirst;
+		public unsafe bool MoveToFirst ()
+		{
+			if (id_moveToFirst == IntPtr.Zero)
+				id_moveToFirst = JNIEnv.GetMethodID (class_ref, "moveToFirst", "()Z");
+			return JNIEnv.CallBooleanMethod (Handle, id_moveToFirst, null);
+		}
 
-		public unsafe bool MoveToNext () => JNIEnv.CallBooleanMethod (Handle, JNIEnv.GetMethodID (class_ref, "moveToNext", "()Z"), null);
+		IntPtr id_moveToNext;
+		public unsafe bool MoveToNext ()
+		{
+			if (id_moveToNext == IntPtr.Zero)
+				id_moveToNext = JNIEnv.GetMethodID (class_ref, "moveToNext", "()Z");
+			return JNIEnv.CallBooleanMethod (Handle, id_moveToNext, null);
+		}
 
+		IntPtr id_getColumnIndex_Ljava_lang_String_;
 		public unsafe int GetColumnIndex (string? columnName)
 		{
+			if (id_getColumnIndex_Ljava_lang_String_ == IntPtr.Zero)
+				id_getColumnIndex_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getColumnIndex", "(Ljava/lang/String;)I");
 			var native_columnName = JNIEnv.NewString (columnName);
 			try {
 				var __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_columnName);
-				return JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (class_ref, "getColumnIndex", "(Ljava/lang/String;)I"), __args);
+				return JNIEnv.CallIntMethod (Handle, id_getColumnIndex_Ljava_lang_String_, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_columnName);
 			}
 		}
 
+		IntPtr id_getString_I;
 		public unsafe string? GetString (int columnIndex)
 		{
+			if (id_getString_I == IntPtr.Zero)
+				id_getString_I = JNIEnv.GetMethodID (class_ref, "getString", "(I)Ljava/lang/String;");
 			var __args = stackalloc JValue [1];
 			__args [0] = new JValue (columnIndex);
-			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "getString", "(I)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getString_I, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		public void Close () => JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "close", "()V"));
+		IntPtr id_close;
+		public void Close ()
+		{
+			if (id_close == IntPtr.Zero)
+				id_close = JNIEnv.GetMethodID (class_ref, "close", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_close);
+		}
 	}
 }
