@@ -123,6 +123,9 @@ namespace Java.Interop {
 		public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			=> (bool) members.Invoke (encodedMember, self, parameters, nonVirtual: true)!;
 
+		public unsafe int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+			=> (int) members.Invoke (encodedMember, self, parameters, nonVirtual: true)!;
+
 		public unsafe long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			=> (long) members.Invoke (encodedMember, self, parameters, nonVirtual: true)!;
 
