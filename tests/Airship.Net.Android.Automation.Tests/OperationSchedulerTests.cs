@@ -47,14 +47,16 @@ public class OperationSchedulerTests
     }
 
     [Fact]
-    public void JavaCodeDrivesACSharpScheduler()
+    public unsafe void JavaCodeDrivesACSharpScheduler()
     {
         var scheduler = new RecordingScheduler();
         var operation = new Operation();
 
-        FrequencyLimitTests.JavaObject<Java.Lang.Object>("com/elnonix/automation/alarms/DelayedOperation",
-            "(Lcom/elnonix/automation/alarms/OperationScheduler;JLjava/lang/Runnable;)V",
-            new JValue(scheduler), new JValue(250L), new JValue(operation));
+        // Java code's call of OperationScheduler.schedule on the object it was handed.
+        var cls = JNIEnv.FindClass("com/elnonix/automation/alarms/OperationScheduler");
+        var schedule = JNIEnv.GetMethodID(cls, "schedule", "(JLjava/lang/Runnable;)V");
+        var args = stackalloc JValue[] { new JValue(250L), new JValue(operation) };
+        JNIEnv.CallVoidMethod(scheduler.Handle, schedule, args);
 
         Assert.Equal((250L, (IRunnable)operation), Assert.Single(scheduler.Scheduled));
     }

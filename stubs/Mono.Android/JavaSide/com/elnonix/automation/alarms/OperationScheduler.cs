@@ -13,12 +13,4 @@ namespace com.elnonix.automation.alarms {
 		public void schedule (long delay, java.lang.Runnable operation)
 			=> Task.Delay (TimeSpan.FromMilliseconds (delay)).ContinueWith (_ => operation.run (), TaskScheduler.Default);
 	}
-
-	// Java code that hands an operation to the OperationScheduler it is given.
-	public sealed class DelayedOperation {
-		public DelayedOperation (OperationScheduler scheduler, long delay, java.lang.Runnable operation)
-		{
-			scheduler.schedule (delay, operation);
-		}
-	}
 }
