@@ -13,6 +13,7 @@ using ElnoNix.Json;
 var json = args.Length > 0 ? args[0]
     : """{"name": "Welcome", "display_type": "banner", "display": {"body": {"text": "Hello from C#"}}}""";
 
+// The host hands the app its Context; InAppAutomation.Shared () is made with it.
 Context context = Application.Context;
 var automation = InAppAutomation.Shared();
 var manager = automation.InAppMessageManager;
