@@ -107,8 +107,7 @@ namespace Java.Interop {
 			const BindingFlags all = BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
 			MemberInfo? member;
 			if (signature [0] != '(') {
-				member = (MemberInfo?) type.GetField (name, BindingFlags.Public | BindingFlags.Static)
-					?? type.GetProperty (name, BindingFlags.Public | BindingFlags.Static);
+				member = type.GetField (name, BindingFlags.Public | BindingFlags.Static);
 			} else {
 				var parameters = ParameterTypes (signature);
 				member = name == "<init>"
@@ -159,8 +158,6 @@ namespace Java.Interop {
 					return constructor.Invoke (arguments);
 				case FieldInfo field:
 					return field.GetValue (target);
-				case PropertyInfo property:
-					return property.GetValue (target);
 				}
 				var method = (MethodInfo) member;
 				if (target == null && !method.IsStatic)
