@@ -18,12 +18,10 @@ namespace Android.Runtime {
 
 	[StructLayout (LayoutKind.Explicit, Size = 8)]
 	public struct JValue {
-		[FieldOffset (0)] bool z;
 		[FieldOffset (0)] int i;
 		[FieldOffset (0)] long j;
 		[FieldOffset (0)] IntPtr l;
 
-		public JValue (bool value) : this () { z = value; }
 		public JValue (int value) : this () { i = value; }
 		public JValue (long value) : this () { j = value; }
 		public JValue (IntPtr value) : this () { l = value; }
@@ -87,8 +85,6 @@ namespace Android.Runtime {
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) Call (jobject, jmethod, parms)!;
 
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) Call (jobject, jmethod, parms)!;
-
-		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (long) Call (jobject, jmethod, parms)!;
 
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVm.NewReference (Call (jobject, jmethod, parms));
 

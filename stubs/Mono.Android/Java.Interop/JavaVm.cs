@@ -117,7 +117,8 @@ namespace Java.Interop {
 			return member ?? throw new MissingMemberException ($"java.lang.NoSuchMethodError: {JniName (type)}.{name}{signature}");
 		}
 
-		static IEnumerable<Type> Hierarchy (Type type)
+		// A type's classes from itself up, then its interfaces.
+		public static IEnumerable<Type> Hierarchy (Type type)
 		{
 			for (var t = type; t != null; t = t.BaseType)
 				yield return t;

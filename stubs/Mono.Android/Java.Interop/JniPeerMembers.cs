@@ -120,9 +120,6 @@ namespace Java.Interop {
 		public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			=> members.Invoke (encodedMember, self, parameters, nonVirtual: true);
 
-		public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-			=> (bool) members.Invoke (encodedMember, self, parameters, nonVirtual: true)!;
-
 		public unsafe int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			=> (int) members.Invoke (encodedMember, self, parameters, nonVirtual: true)!;
 

@@ -60,10 +60,7 @@ namespace Java.Interop {
 				if (connectors.TryGetValue ((managedType, javaMethod), out var known))
 					return known;
 				var javaParameters = javaMethod.GetParameters ().Select (p => p.ParameterType);
-				for (var type = managedType; type != null; type = type.BaseType)
-					if (Registered (type, javaMethod.Name, javaParameters) is { } connector)
-						return connectors [(managedType, javaMethod)] = connector;
-				foreach (var type in managedType.GetInterfaces ())
+				foreach (var type in JavaVm.Hierarchy (managedType))
 					if (Registered (type, javaMethod.Name, javaParameters) is { } connector)
 						return connectors [(managedType, javaMethod)] = connector;
 			}
