@@ -9,13 +9,10 @@ public class AssetTests
 {
     static (InAppMessageManager, Adapter, PrepareAssets) Manager(bool cacheOnSchedule = false, bool persistAfterDisplay = false)
     {
-        var manager = MessageDisplayTests.NewManager();
-        var adapter = new Adapter();
+        var (manager, adapter) = MessageDisplayTests.ReadyManager();
         var prepare = new PrepareAssets();
-        manager.SetAdapterFactory(InAppMessage.TypeBanner, new Factory(_ => adapter));
         manager.AssetManager!.SetPrepareAssetsDelegate(prepare);
         manager.AssetManager.SetCachePolicyDelegate(new CachePolicy(cacheOnSchedule, persistAfterDisplay));
-        manager.OnAirshipReady();
         return (manager, adapter, prepare);
     }
 

@@ -1,4 +1,3 @@
-using Android.App;
 using ElnoNix.Automation;
 
 namespace BindingTests;
@@ -29,7 +28,7 @@ public class AutomationControlTests
     [Fact]
     public void PublicConstructorMakesAnInstanceOfItsOwn()
     {
-        var automation = new InAppAutomation(Application.Context, null, null, null, null, null, null, null, null, null, null);
+        var automation = SchedulingTests.NewAutomation();
 
         automation.Paused = true;
         Assert.True(automation.Paused);

@@ -30,7 +30,7 @@ public class MessageDisplayTests
         return callback;
     }
 
-    static (InAppMessageManager, Adapter) ReadyManager(InAppMessageManager.IDelegate? readiness = null)
+    internal static (InAppMessageManager, Adapter) ReadyManager(InAppMessageManager.IDelegate? readiness = null)
     {
         var manager = NewManager(readiness);
         var adapter = new Adapter();
