@@ -1,10 +1,7 @@
 using System;
-using System.Text;
 using Android.Runtime;
 using Android.OS;
-using Android.Content;
 using Java.Interop;
-using ElnoNix.Json;
 
 namespace ElnoNix.Iam.Assets {
     /// <summary>
@@ -222,9 +219,6 @@ namespace ElnoNix.Iam.Assets {
         }
     }
 
-    public partial interface ICachePolicyDelegate {
-    }
-
     [Register ("com/elnonix/iam/assets/CachePolicyDelegate", DoNotGenerateAcw = true)]
     internal class ICachePolicyDelegateInvoker : global::Java.Lang.Object, ICachePolicyDelegate {
         static readonly JniPeerMembers _members = new XAPeerMembers ("com/elnonix/iam/assets/CachePolicyDelegate", typeof (ICachePolicyDelegateInvoker));
@@ -367,9 +361,6 @@ namespace ElnoNix.Iam.Assets {
             JNIEnv.DeleteLocalRef (nativeScheduleId);
             return result;
         }
-    }
-
-    public partial interface IPrepareAssetsDelegate {
     }
 
     [Register ("com/elnonix/iam/assets/PrepareAssetsDelegate", DoNotGenerateAcw = true)]

@@ -4,7 +4,7 @@ namespace ElnoNix.Iam.Assets {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.elnonix.iam.assets']/interface[@name='CachePolicyDelegate']"
 	[Register ("com/elnonix/iam/assets/CachePolicyDelegate", "", "ElnoNix.Iam.Assets.ICachePolicyDelegateInvoker")]
-	public partial interface ICachePolicyDelegate : IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+	public interface ICachePolicyDelegate : IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.iam.assets']/interface[@name='CachePolicyDelegate']/method[@name='shouldCacheOnSchedule' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.elnonix.iam.InAppMessage']]"
 		[Register ("shouldCacheOnSchedule", "(Ljava/lang/String;Lcom/elnonix/iam/InAppMessage;)Z", "GetShouldCacheOnSchedule_Ljava_lang_String_Lcom_elnonix_iam_InAppMessage_Handler:ElnoNix.Iam.Assets.ICachePolicyDelegateInvoker, Airship.Net.Android.Automation")]
