@@ -224,9 +224,9 @@ namespace ElnoNix.Automation {
 		[global::Android.Runtime.Register ("subscribe", "(Landroidx/core/util/Consumer;)Lcom/elnonix/automation/Cancelable;", "GetSubscribe_Landroidx_core_util_Consumer_Handler")]
 		public virtual unsafe global::ElnoNix.Automation.ICancelable? Subscribe (global::AndroidX.Core.Util.IConsumer? onUpdate)
 		{
-			// Subscribe returns a handle whose cancellation is the only shown way to stop the
-			// updates; dropping it without cancelling leaves the subscription in place as far as
-			// this wrapper is concerned.
+			// Subscribe returns a handle whose cancellation is the only way this wrapper offers
+			// to stop the updates; dropping it without cancelling leaves the subscription in
+			// place as far as this wrapper is concerned.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((onUpdate == null) ? IntPtr.Zero : ((global::Java.Lang.Object) onUpdate).Handle);

@@ -30,10 +30,9 @@ namespace ElnoNix.Iam {
 
 		/// <summary>
 		/// Bound to getSchedules(), which sits beside the message-only and action-only getters
-		/// above; the shown code does not say how the three result sets relate. As with the others,
-		/// the value arrives through the untyped PendingResult. The Register handler name has to
-		/// match a method on IInAppAutomationSchedulerInvoker so that Java implementations can be
-		/// called back.
+		/// above. As with the others, the value arrives through the untyped PendingResult. The
+		/// Register handler name has to match a method on IInAppAutomationSchedulerInvoker so
+		/// that Java implementations can be called back.
 		/// </summary>
 		global::ElnoNix.PendingResult Schedules {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.iam']/interface[@name='InAppAutomationScheduler']/method[@name='getSchedules' and count(parameter)=0]"

@@ -11,11 +11,10 @@ namespace Com.Elnonix.Automation.Limits.Storage {
 		/// GetConstraints(ICollection&lt;string&gt;) binds the one-argument method of the same Java
 		/// name. The Java overloads are told apart only by parameter count and the JNI signatures
 		/// in the Register attributes, so those strings must stay exactly as they are. Each read
-		/// crosses into Java and returns a list built from the java.util.List result; the shown
-		/// code gives no sign that it is cached or kept in step with later Insert, Update or Delete
-		/// calls. Both Delete overloads likewise share one Java name, one taking an entity and one
-		/// taking ids, and are told apart only by JNI signature. The handler names in each Register
-		/// attribute must match methods on IFrequencyLimitDaoInvoker in the
+		/// crosses into Java and returns a list built from the java.util.List result; nothing is
+		/// cached on the .NET side. Both Delete overloads likewise share one Java name, one taking
+		/// an entity and one taking ids, and are told apart only by JNI signature. The handler
+		/// names in each Register attribute must match methods on IFrequencyLimitDaoInvoker in the
 		/// Airship.Net.Android.Automation assembly, or a Java-side implementation of this interface
 		/// cannot be dispatched.
 		/// </summary>
